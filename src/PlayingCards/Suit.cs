@@ -1,0 +1,5 @@
+namespace PlayingCards {
+    public enum Suit {
+        Clubs, Diamonds, Hearts, Spades
+    }
+}
