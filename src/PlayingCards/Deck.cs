@@ -5,9 +5,13 @@ namespace PlayingCards {
     public class Deck : List<Card> {
         private static readonly Random random = new Random();
 
-        public Deck() {
-            for (int i = 0; i < 52; i++)
-                Add(new Card(i));
+        public Deck() : this(1) {
+        }
+
+        // A shoe holds several decks of cards in index order, one after another.
+        protected Deck(int decks) {
+            for (int i = 0; i < decks * 52; i++)
+                Add(new Card(i % 52));
         }
 
         // Fisher-Yates: each place from the end swaps with a random place at or before it.

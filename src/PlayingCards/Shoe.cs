@@ -2,10 +2,7 @@ using System.Collections.Generic;
 
 namespace PlayingCards {
     public class Shoe : Deck {
-        public Shoe(int decks) {
-            Clear();
-            for (int i = 0; i < decks; i++)
-                AddRange(new Deck());
+        public Shoe(int decks) : base(decks) {
         }
 
         // With cutCard the cards end at the cut card, after three quarters of the shoe.
