@@ -13,9 +13,7 @@ namespace PlayingCardsConsoleTest {
             // Instantiate 52 card objects
             Console.WriteLine("Create 52 cards...");
 
-            // This first card is overwritten on the first pass of the loop; only the indexed
-            // constructor's results are printed.
-            PlayingCards.Card mCard = new PlayingCards.Card();
+            PlayingCards.Card mCard;
             // Indexes 0 to 51 inclusive give one pass per card of a 52-card deck.
             for (int i = 0; i <= 51; i++) {
                 mCard = new PlayingCards.Card(i);

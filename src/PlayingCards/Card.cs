@@ -2,9 +2,6 @@ using System;
 
 namespace PlayingCards {
     public class Card {
-        public Card() : this(0) {
-        }
-
         // Thirteen faces of each suit in turn: index / 13 is the suit, index % 13 the face.
         public Card(int index) {
             Suit = (Suit)(index / 13);
